@@ -19,6 +19,7 @@ public class Clouds : MonoBehaviour
 		pos = transform.position;
 
 		t = 0;
+		UpdateWidth ();
 		// The clone's Start returns early because clouds is already set. Only the original moves,
 		// carrying the child copy.
 		GameObject o = GameObject.Instantiate (gameObject);
@@ -31,18 +32,23 @@ public class Clouds : MonoBehaviour
 	{
 		if (clouds != this)
 			return;
-		if (GetComponent<SpriteRenderer> () != null) {
-			width = GetComponent<SpriteRenderer> ().bounds.size.x;
-		}
-		if (GetComponent<Image> () != null) {
-			width = 1920 * Camera.main.pixelHeight / 1080;
-		}
+		UpdateWidth ();
 
 		t += (Time.deltaTime * 0.02f * speed);
 		// At speed 1, t wraps every 50 s, shifting the layer by one width and then snapping back.
 		if (t >= 1)	
 			t = 0;
 		transform.position = pos + Vector3.right * t * width;
+	}
+
+	void UpdateWidth ()
+	{
+		if (GetComponent<SpriteRenderer> () != null) {
+			width = GetComponent<SpriteRenderer> ().bounds.size.x;
+		}
+		if (GetComponent<Image> () != null) {
+			width = 1920 * Camera.main.pixelHeight / 1080;
+		}
 	}
 
 }

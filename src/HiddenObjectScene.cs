@@ -224,5 +224,6 @@ public class HiddenObjectScene : MonoBehaviour
 	void Update ()
 	{
 		lastTimeObjectFound += Time.deltaTime;
+		HandleTouch ();
 	}
 }

@@ -5,10 +5,10 @@ public class LocalizedString : MonoBehaviour
 {
 
     /// <summary>
-    /// Shared by all labels. An unrecognised code falls back to English, and "ru" reads the _value
-    /// field.
+    /// Shared by all labels: the language setting. An unrecognised code falls back to English, and
+    /// "ru" reads the _value field.
     /// </summary>
-    public static string currentLanguage = "en";
+    public static string currentLanguage { get { return Settings.settings.lang; } }
 
     private string langID;
     private string key;

@@ -8,7 +8,7 @@ using System.IO;
 public class LogoAnimatior : MonoBehaviour {
 
 	void Start () {
-		
+		StartCoroutine(LoadSprite());
 	}
 
 	public IEnumerator LoadSprite()

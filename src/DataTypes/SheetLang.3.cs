@@ -5,14 +5,6 @@ using System.Collections;
 namespace DataTypes{
 	public partial class SheetLang : IEnumerable {
 		/// <summary>
-		/// Rows are held in sheet order, and every named property below reads a fixed position in
-		/// this array. Inserting, removing or reordering a row shifts every later position, so each
-		/// named property after the change returns the wrong text without any error. The id lookups
-		/// are the only access that survives a reorder.
-		/// </summary>
-		Lang[] _rows;
-		
-		/// <summary>
 		/// Enumeration is handed to SheetEnumerator with this sheet as its source. Because the
 		/// class implements the non-generic IEnumerable, foreach over a SheetLang yields object
 		/// unless the loop variable is typed as Lang.

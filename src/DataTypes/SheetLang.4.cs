@@ -9,17 +9,6 @@ namespace DataTypes
     public partial class SheetLang : IEnumerable
     {
         /// <summary>
-        /// Every accessor below reads this array at a fixed position, so the row order of the
-        /// loaded language table is the contract: row 389 must hold the ho4_trafficcone entry, row
-        /// 783 the ho11_flyingbat entry, and so on. No key is compared with the property name. If a
-        /// row is inserted or dropped earlier in the sheet, every later accessor returns a
-        /// neighbouring item's text, and no error is raised. If the array is null, any accessor
-        /// throws NullReferenceException. If it has fewer rows than an index asks for, that
-        /// accessor throws IndexOutOfRangeException while the lower ones keep working.
-        /// </summary>
-        private Lang[] _rows;
-
-        /// <summary>
         /// Indices run with no gaps, one per accessor. They are ordered by scene number and then by
         /// item name within the scene, so ho10 rows follow ho9 rows rather than sorting as plain
         /// text. The numbers are not derived from the names. When an item is added to or removed

@@ -1,11 +1,6 @@
 namespace DataTypes {
   public partial class SheetLang : System.Collections.IEnumerable {
     /// <summary>
-    /// Backing rows for every named accessor below. Each accessor reads a fixed slot, so the rows
-    /// must keep the order and count they had when the accessors were generated.
-    /// </summary>
-    private Lang[] _rows;
-    /// <summary>
     /// Accessors here begin at slot 784 and run without gaps to 1058, grouped by scene prefix.
     /// Inserting or removing a row before any slot shifts every later name onto the wrong entry. If
     /// the array is shorter than a slot, that accessor throws IndexOutOfRangeException.
