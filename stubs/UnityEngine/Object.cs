@@ -23,10 +23,10 @@ namespace UnityEngine
             Host.Destroy(obj);
         }
 
+        /// <summary>Keeps a root object through scene loads.</summary>
         public static void DontDestroyOnLoad(Object target)
         {
-            GameObject go = target as GameObject ?? ((Component)target).gameObject;
-            go.kept = true;
+            ((GameObject)target).kept = true;
         }
 
         /// <summary>The first live component of the type on an active object, or null.</summary>
