@@ -316,30 +316,50 @@ public class LevelTests : EngineTest
 		}
 	}
 
-	[Fact]
-	public void ExamplePrintsWhatItsInputChanges ()
+	/// <summary>
+	/// Runs the example with the arguments and input lines; gives its printout split at each line.
+	/// </summary>
+	static string[] RunExample (string[] args, params Func<string>[] lines)
 	{
-		string target = null;
 		StringWriter output = new StringWriter ();
 		TextWriter console = Console.Out;
 		TextReader input = Console.In;
-		Console.SetIn (new Feed (() => "level/" + (target = Player.player.items [0].name), () => "nothing", () => "wait 2", () => "gui/panel/pause"));
+		Console.SetIn (new Feed (lines));
 		Console.SetOut (output);
 		try {
-			Program.Main (new[] { "2", "de" });
+			Program.Main (args);
 		} finally {
 			Console.SetOut (console);
 			Console.SetIn (input);
 		}
+		return output.ToString ().Split ("> ");
+	}
 
-		string[] steps = output.ToString ().Split ("> ");
+	[Fact]
+	public void ExamplePrintsWhatItsInputChanges ()
+	{
+		string target = null;
+		string[] steps = RunExample (new[] { "2", "de" }, () => "level/" + (target = Player.player.items [0].name), () => "nothing",
+			() => "wait 60", () => "gui/panel/hint", () => "gui/panel/zoombutton", () => "gui/panel/pause");
+
 		Assert.Equal (6, steps [1].Split ("  item ").Length - 1);
 		Assert.Contains ("item " + target + ": ", steps [1]);
 		Assert.Contains ("09:5", steps [1]);
+		Assert.Contains ("tip: ", steps [1]);
+		Assert.DoesNotContain ("tip: ", steps [2]);
+		Assert.DoesNotContain ("wrong marks", steps [2]);
+		Assert.Contains ("wrong marks: 1", steps [3]);
 		Assert.DoesNotContain ("item " + target + ": ", steps [4]);
 		Assert.Contains ("Übrige Objekte: 5", steps [4]);
 		Assert.Contains ("Punkte: 200", steps [4]);
-		Assert.Contains ("window pause", steps [5]);
-		Assert.Contains ("scene ho1", steps [5]);
+		Assert.Contains (Player.player.items, item => steps [5].Contains ("hint on " + item.name + Environment.NewLine));
+		Assert.DoesNotContain ("magnifier", steps [5]);
+		Assert.Contains ("magnifier open", steps [6]);
+		Assert.Contains ("window pause", steps [7]);
+		Assert.Contains ("scene ho1", steps [7]);
+
+		// Relaxed mode hides the timer.
+		Host.Clear ();
+		Assert.DoesNotContain ("10:00", RunExample (new[] { "1" }) [1]);
 	}
 }

@@ -86,9 +86,29 @@ public static class Program
 			foreach (Image silhouette in LevelBuilder.silhouettes)
 				if (silhouette.gameObject.activeSelf)
 					Console.WriteLine ("  silhouette " + silhouette.name);
+			// A text is shown only while its panel is: relaxed mode hides the timer.
 			foreach (string text in new[] { "panel/left", "score/text", "time/text" })
-				Console.WriteLine ("  " + gui.transform.Find (text).GetComponent<Text> ().text);
+				if (gui.transform.Find (text.Split ('/') [0]).gameObject.activeSelf)
+					Console.WriteLine ("  " + gui.transform.Find (text).GetComponent<Text> ().text);
+			Transform tip = gui.transform.Find ("panel/tooltip");
+			if (tip.gameObject.activeSelf)
+				Console.WriteLine ("  tip: " + tip.Find ("text").GetComponent<Text> ().text);
+			int wrong = 0;
+			foreach (Transform mark in gui.transform)
+				if (mark.name == "wrong(Clone)")
+					wrong++;
+			if (wrong > 0)
+				Console.WriteLine ("  wrong marks: " + wrong);
+			if (gui.transform.Find ("zoom").gameObject.activeSelf)
+				Console.WriteLine ("  magnifier open");
 		}
+		GameObject level = Find ("level");
+		if (level != null)
+			foreach (Transform mark in level.transform)
+				if (mark.name == "hint(Clone)")
+					foreach (Transform item in level.transform)
+						if (item != mark && item.localPosition.Equals (mark.localPosition))
+							Console.WriteLine ("  hint on " + item.name);
 		foreach (string window in new[] { "pause", "win", "messagebox" })
 		{
 			GameObject open = Find (window);
