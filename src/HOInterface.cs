@@ -236,8 +236,7 @@ public class HOInterface : MonoBehaviour
     void HintFnc()
     {
 
-        // Each mini-puzzle scene spends the full hint charge on its own hint and returns. puzzle_4
-        // has no return and plays no sound, so it falls through to the hidden-object code below.
+        // Each mini-puzzle scene spends the full hint charge on its own hint and returns.
         if (SceneManager.GetActiveScene().name == "puzzle_1")
         {
             Player.player.hint = 0;
@@ -266,6 +265,8 @@ public class HOInterface : MonoBehaviour
         {
             Player.player.hint = 0;
             Mahjong.PanelView.mahjong.ShowHint();
+            AudioManager.Sfx("hint");
+            return;
         }
 
         if (SceneManager.GetActiveScene().name == "puzzle_2")

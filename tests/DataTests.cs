@@ -20,13 +20,14 @@ public class DataTests
 		foreach (Lang row in lang)
 			rows++;
 		Assert.Equal (1059, rows);
-		// Every named property reads the row whose id is its name: a keyword such as new gets an
-		// underscore, and an id's second row the suffix 01.
+		// Every named property reads the row whose id is its name (a keyword such as new gets an
+		// underscore), so each row is found by its id.
 		foreach (PropertyInfo p in typeof (SheetLang).GetProperties ())
 			if (p.PropertyType == typeof (Lang) && p.GetIndexParameters ().Length == 0)
 			{
-				string id = ((Lang)p.GetValue (lang)).id;
-				Assert.Contains (p.Name, new[] { id, "_" + id, id + "01" });
+				Lang row = (Lang)p.GetValue (lang);
+				Assert.Contains (p.Name, new[] { row.id, "_" + row.id });
+				Assert.Same (row, lang [row.id]);
 			}
 	}
 

@@ -269,7 +269,7 @@ public class LevelTests : EngineTest
 			}
 			Assert.Equal (0f, Player.player.hint);
 			Assert.Contains (asked [n - 1], log.ToString ());
-			Assert.Equal (n != 4, Root ("audio").transform.Find ("hint").GetComponent<AudioSource> ().isPlaying);
+			Assert.True (Root ("audio").transform.Find ("hint").GetComponent<AudioSource> ().isPlaying);
 		}
 	}
 
