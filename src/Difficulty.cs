@@ -85,6 +85,6 @@ public class Difficulty : UIElement
 			}
 		}
 		gameObject.GetComponent<CanvasGroup> ().alpha = (t - 0.8f) / 0.2f;
-		transform.localScale = new Vector2 (t * 1f, t * 1f);
+		transform.localScale = new Vector2 (t, t);
 	}
 }

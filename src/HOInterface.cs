@@ -436,7 +436,7 @@ public class HOInterface : MonoBehaviour
         // Layout is authored for 1080 pixels of height. With topOffset 30.5, offset 1 puts the top
         // panels at 1110.5*k (off-screen) and offset 0 at 1049.5*k. The bottom panel goes from
         // -80.5*k to 80.5*k.
-        float k = (float)Camera.main.pixelHeight / 1080f;
+        float k = Camera.main.pixelHeight / 1080f;
         Vector3 spos = timerpanel.transform.position;
         spos.y = (topOffset * offset * 2 - topOffset + 1080) * k;
         timerpanel.transform.position = spos;
@@ -526,8 +526,7 @@ public class HOInterface : MonoBehaviour
             if (zoomscene != null)
         {
             Vector2 pos = Input.mousePosition;
-            float k1 =  (float)Camera.main.pixelWidth / 1920f;
-            float k2 = (float)Camera.main.pixelHeight / 1080f;
+            float k2 = Camera.main.pixelHeight / 1080f;
             // Maps the cursor into the 1.5x clone so the area under the cursor sits inside the
             // mask. The width term corrects for screens wider than 16:9 at the 1080 reference
             // height.

@@ -56,7 +56,7 @@ public class LocalizedString : MonoBehaviour
         }
         else
         {
-            if (returnEmpty == true)
+            if (returnEmpty)
                 return string.Empty;
             return key;
         }

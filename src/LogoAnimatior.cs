@@ -14,7 +14,6 @@ public class LogoAnimatior : MonoBehaviour {
 	public IEnumerator LoadSprite()
 	{
 		Texture texture = null;
-		Sprite sprite = null;
 		string absoluteImagePath = System.IO.Path.Combine(Application.streamingAssetsPath, "logo.png");
 		string finalPath = "file://" + absoluteImagePath;
 		WWW localFile = new WWW(finalPath);
